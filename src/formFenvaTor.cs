@@ -1329,6 +1329,11 @@ namespace FenvaTor
 
 		#endregion
 
+		private void Form1_Load(object sender, System.EventArgs e)
+		{
+			Set_textBoxHelp();
+		}
+
 		private void Set_textBoxHelp()
 		{
 			textBoxHelp.Text = "";
