@@ -1901,6 +1901,7 @@ private void ReSize_labelPictureText()
 				strDestDatetimeString = dt.ToString("ddd, MMM MM/dd/yy hh tt");
 
 				strDestDatetimeString = strDestDatetimeString;
+				new frmRander().Show();
 			}
 			else if (e.Button.Text == "Run") 
 			{

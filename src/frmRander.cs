@@ -233,7 +233,7 @@ namespace FenvaTor {
 
         private void Form1_Load(object sender, System.EventArgs e) {
             // The relative path resolves against the working directory, two levels up.
-            this.pictureBox1.Image = Image.FromFile(@"..\..\IMG_0022.JPG");
+            this.pictureBox1.Image = Image.FromFile("../../IMG_0022.JPG");
             this.pictureBox1.SizeMode = PictureBoxSizeMode.StretchImage;
             this.SizeImage(this.pictureBox1);
 
@@ -251,7 +251,8 @@ namespace FenvaTor {
             this.pictureBox1.Width = old_height;
 
             // RotateFlip changes the bitmap in place without repainting the control, so Refresh is
-            // needed.
+            // needed. libgdiplus dies turning a bitmap that has been drawn, so a clone is turned.
+            this.pictureBox1.Image = (Image)this.pictureBox1.Image.Clone();
             this.pictureBox1.Image.RotateFlip(System.Drawing.RotateFlipType.Rotate90FlipXY);
             this.pictureBox1.Refresh();
         }
@@ -303,7 +304,7 @@ namespace FenvaTor {
 
 
         private void FnRanderIMG() {
-            Image oImage = Image.FromFile(@"..\..\IMG_0022.JPG");
+            Image oImage = Image.FromFile("../../IMG_0022.JPG");
             Graphics oGraphics = Graphics.FromImage(oImage);
             System.Drawing.Font fnt = new Font("Arial", 12);
             String strDatePictureTaken = "Hello";
@@ -327,9 +328,9 @@ namespace FenvaTor {
             }
             // The old preview is disposed before outA100.jpg is written, because Image.FromFile
             // keeps its file locked while the image lives.
-            oImage.Save(@"..\..\out.jpg", ImageFormat.Jpeg);            
-            this.SaveJPGWithCompressionSetting(oImage, @"..\..\outA100.jpg", 100);
-            this.pictureBox2.Image = Image.FromFile(@"..\..\outA100.jpg");
+            oImage.Save("../../out.jpg", ImageFormat.Jpeg);            
+            this.SaveJPGWithCompressionSetting(oImage, "../../outA100.jpg", 100);
+            this.pictureBox2.Image = Image.FromFile("../../outA100.jpg");
             this.pictureBox2.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
             this.SizeImage(this.pictureBox2);
             System.Windows.Forms.MessageBox.Show("Rander Done", "Sample Imager...",MessageBoxButtons.OK);
@@ -394,7 +395,7 @@ namespace FenvaTor {
         }
 
         private void My_ImgProperty() {
-            Image oImage = Image.FromFile(@"..\..\IMG_0022.JPG");
+            Image oImage = Image.FromFile("../../IMG_0022.JPG");
             String strDatePictureTaken = this.GetDatePictureTaken(oImage);
             textBox1.AppendText("Image Size: " + oImage.Size + "\r\n");
             textBox1.AppendText("PropertyID List: \r\n");

@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Drawing;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
@@ -25,6 +27,64 @@ namespace FenvaTor.Tests
             MethodInfo m = o.GetType().GetMethod(name, Any, null, types, null)
                 ?? o.GetType().GetMethod(name, Any);
             return m.Invoke(o, args);
+        }
+
+        /// <summary>Presses a toolbar button through the toolbar's own ButtonClick event.</summary>
+        public static void Press(ToolBar toolbar, string text)
+        {
+            foreach (ToolBarButton button in toolbar.Buttons)
+                if (button.Text == text)
+                    typeof(ToolBar).GetMethod("OnButtonClick", Any).Invoke(toolbar, new object[] { new ToolBarButtonClickEventArgs(button) });
+        }
+
+        /// <summary>Runs act, answering each message box it opens; returns their texts.</summary>
+        public static List<string> Answering(Action act)
+        {
+            List<string> texts = new List<string>();
+            Timer timer = new Timer();
+            timer.Interval = 100;
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form form in new List<Form>(EnumerateForms()))
+                    if (form.GetType().Name == "MessageBoxForm")
+                    {
+                        texts.Add(Get<string>(form, "msgbox_text"));
+                        form.Close();
+                    }
+            };
+            timer.Start();
+            try { act(); }
+            finally { timer.Dispose(); }
+            return texts;
+        }
+
+        static IEnumerable<Form> EnumerateForms()
+        {
+            foreach (Form form in Application.OpenForms)
+                yield return form;
+        }
+
+        /// <summary>How many pixels of the area differ clearly between two pictures.</summary>
+        public static int Differing(Image a, Image b, Rectangle area)
+        {
+            Bitmap left = new Bitmap(a), right = new Bitmap(b);
+            int count = 0;
+            for (int x = area.Left; x < area.Right; x++)
+                for (int y = area.Top; y < area.Bottom; y++)
+                {
+                    Color p = left.GetPixel(x, y), q = right.GetPixel(x, y);
+                    if (Math.Abs(p.R - q.R) + Math.Abs(p.G - q.G) + Math.Abs(p.B - q.B) > 90)
+                        count++;
+                }
+            return count;
+        }
+
+        /// <summary>A folder of its own under the temporary folder.</summary>
+        public static string NewFolder()
+        {
+            string path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "fenvator-" + Guid.NewGuid().ToString("N"));
+            System.IO.Directory.CreateDirectory(path);
+            return path;
         }
     }
 }
