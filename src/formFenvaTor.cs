@@ -1763,7 +1763,7 @@ private void ReSize_labelPictureText()
 			SourceDirName = textSourcePath.Text;
 			// This placeholder text selects an AITemp folder inside the source folder.
 			if (textDestPath.Text == "$SourcePath\\AITemp") 
-				DirName = SourceDirName + "\\AITemp";
+				DirName = Path.Combine(SourceDirName, "AITemp");
 			else
 				DirName = textDestPath.Text;
 
@@ -1843,7 +1843,7 @@ private void ReSize_labelPictureText()
 
 					szText = listFileProperty.Items[i].Text;
 					// The output keeps the source file's name inside the destination folder.
-					strDestImageFile = DirName + "\\" + GetFileName(szText);
+					strDestImageFile = Path.Combine(DirName, GetFileName(szText));
 					oImageEngine.FnRanderTextOnIMG(
 						oTextFont, oTextBrush,
 						szText, strDestImageFile,
@@ -1853,14 +1853,17 @@ private void ReSize_labelPictureText()
 						labelDragMe.Location);
 				}
 				this.Visible = true;
-				// The progress thread is aborted and cleared, so the next batch starts a new one.
-				thrdAIProgress.Abort();
+				// The flag also makes the dialog close itself on its own thread, so ShowDialog
+				// returns and the thread ends; it is waited for and cleared, so the next batch
+				// starts a new one.
+				m_bCancel = true;
+				thrdAIProgress.Join();
 				thrdAIProgress = null;
 			}
 			else 
 			{
 				szText = listFileProperty.FocusedItem.Text;
-				strDestImageFile = DirName + "\\" + GetFileName(szText);
+				strDestImageFile = Path.Combine(DirName, GetFileName(szText));
 				oImageEngine.FnRanderTextOnIMG(
 					oTextFont, oTextBrush,
 					szText, strDestImageFile,
@@ -1881,10 +1884,9 @@ private void ReSize_labelPictureText()
 
 		private string GetFileName(string strFilePath) 
 		{
-			// Returns the text after the last backslash. A path without a backslash is returned
+			// Returns the text after the last folder separator. A path without one is returned
 			// whole.
-			string[] strTemp = strFilePath.Split("\\".ToCharArray());
-			return strTemp[strTemp.Length - 1];
+			return Path.GetFileName(strFilePath);
 		}
 
 		private void toolGalaxy_ButtonClick(object sender, System.Windows.Forms.ToolBarButtonClickEventArgs e)

@@ -112,7 +112,8 @@ namespace FenvaTor {
         #endregion
 
         /// <summary>
-        /// Only sets the owner's flag; this dialog stays open until the owner closes it.
+        /// Only sets the owner's flag; the owner stops between files, and the next tick closes
+        /// this dialog.
         /// </summary>
         private void button2_Click(object sender, System.EventArgs e) {
             this.oformFenvaTor.m_bCancel = true;
@@ -126,6 +127,8 @@ namespace FenvaTor {
         private void timer1_Tick(object sender, System.EventArgs e) {
             this.progressBarAI.Value = this.oformFenvaTor.m_Progress_iCurrentVal;
             this.labelProgressBarAI.Text = this.oformFenvaTor.m_Progress_strDesc;
+            if (this.oformFenvaTor.m_bCancel)
+                this.Close();
         }
 
         /// <summary>

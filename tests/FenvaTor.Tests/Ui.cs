@@ -23,10 +23,8 @@ namespace FenvaTor.Tests
 
         public static object Call(object o, string name, params object[] args)
         {
-            Type[] types = Array.ConvertAll(args, a => a == null ? typeof(object) : a.GetType());
-            MethodInfo m = o.GetType().GetMethod(name, Any, null, types, null)
-                ?? o.GetType().GetMethod(name, Any);
-            return m.Invoke(o, args);
+            Type[] types = Array.ConvertAll(args, a => a.GetType());
+            return o.GetType().GetMethod(name, Any, null, types, null).Invoke(o, args);
         }
 
         /// <summary>Presses a toolbar button through the toolbar's own ButtonClick event.</summary>
@@ -37,10 +35,14 @@ namespace FenvaTor.Tests
                     typeof(ToolBar).GetMethod("OnButtonClick", Any).Invoke(toolbar, new object[] { new ToolBarButtonClickEventArgs(button) });
         }
 
-        /// <summary>Runs act, answering each message box it opens; returns their texts.</summary>
-        public static List<string> Answering(Action act)
+        /// <summary>
+        /// Runs act, closing each message box it opens and pressing OK on each dialog, a tick
+        /// after onDialog has set its values; returns the message boxes' texts.
+        /// </summary>
+        public static List<string> Answering(Action act, Action onDialog = null)
         {
             List<string> texts = new List<string>();
+            HashSet<Form> seen = new HashSet<Form>();
             Timer timer = new Timer();
             timer.Interval = 100;
             timer.Tick += (s, e) =>
@@ -51,11 +53,26 @@ namespace FenvaTor.Tests
                         texts.Add(Get<string>(form, "msgbox_text"));
                         form.Close();
                     }
+                    else if (form.GetType().Name == "DialogForm" && !seen.Add(form))
+                        Ok(form).PerformClick();
+                    else if (form.GetType().Name == "DialogForm" && onDialog != null)
+                        onDialog();
             };
             timer.Start();
             try { act(); }
             finally { timer.Dispose(); }
             return texts;
+        }
+
+        static Button Ok(Control parent)
+        {
+            foreach (Control control in parent.Controls)
+            {
+                Button found = control is Button && control.Text == "OK" ? (Button)control : Ok(control);
+                if (found != null)
+                    return found;
+            }
+            return null;
         }
 
         static IEnumerable<Form> EnumerateForms()
