@@ -1455,7 +1455,9 @@ namespace FenvaTor
 		{
 			g_imgCurrent = System.Drawing.Image.FromFile(listGraphicsThumbnails.FocusedItem.Text);
 			g_DatePictureTaken_CurrentImage = g_oImageEngine.GetDatePictureTaken(g_imgCurrent);
-			pictureGraphicsViewer.Image = g_imgCurrent;
+			// libgdiplus draws a 24-bit picture at its own size as nothing on X11, so the viewer
+			// shows a 32-bit copy.
+			pictureGraphicsViewer.Image = new Bitmap(g_imgCurrent);
 			SetPosAndSize_pictureGraphicsViewer();
 			Set_labelPictureText();
 			Set_labelDragMePosition();
@@ -1483,7 +1485,9 @@ namespace FenvaTor
 				System.DateTime dtDatePictureTaken = DateTime.Parse(g_DatePictureTaken_CurrentImage);
 				g_DatePictureTaken_CurrentImage = dtDatePictureTaken.ToString(comboBoxDateTimeFormate.Text);
 			}
-			pictureGraphicsViewer.Image = g_imgCurrent;
+			// libgdiplus draws a 24-bit picture at its own size as nothing on X11, so the viewer
+			// shows a 32-bit copy.
+			pictureGraphicsViewer.Image = new Bitmap(g_imgCurrent);
 			SetPosAndSize_pictureGraphicsViewer();
 			Set_labelPictureText();
 			Set_labelDragMePosition();
