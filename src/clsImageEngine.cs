@@ -72,6 +72,12 @@ namespace FenvaTor
                     // EXIF ASCII values end in a null terminator, which would otherwise be
                     // included in the text passed to the parser.
                     strDateTaken = strDateTaken.Replace("\0", "");
+                    // A date too short to hold its day part counts as not found.
+                    if (strDateTaken.Length < 10)
+                    {
+                        strDateTaken = "";
+                        continue;
+                    }
                     // The first 10 characters are the date, written as colon-separated yyyy:MM:dd.
                     // Swapping its colons for slashes lets DateTime.Parse read it, while the time
                     // part keeps its colons.
@@ -79,7 +85,14 @@ namespace FenvaTor
                     strDay = strDay.Replace(":", "/");
                     string strTime = strDateTaken.Substring(10);
                     strDateTaken = strDay + strTime;
-                    DateTime dtTaken = DateTime.Parse(strDateTaken);
+                    // A text that is no date, such as the blank one of a camera without a clock,
+                    // counts as not found.
+                    DateTime dtTaken;
+                    if (!DateTime.TryParse(strDateTaken, out dtTaken))
+                    {
+                        strDateTaken = "";
+                        continue;
+                    }
                     // This returns the default culture format. FnRanderTextOnIMG parses it again
                     // and applies m_DateTimeFormat.
                     strDateTaken = dtTaken.ToString();
@@ -132,13 +145,15 @@ namespace FenvaTor
         // Draw string in a image and save it to disk.
         public bool FnRanderTextOnIMG(System.Drawing.Font oFont, Brush oBrush, string strSourceImagePath, string strDestImagePath, string strTextToRander, bool boolDrawImageDate, enmDragTextPosition enmDTP, System.Drawing.Point pMargin, System.Drawing.Point pTextLocation)
         {
+            System.Drawing.Image image = null;
+            System.Drawing.Graphics graphicsObj = null;
             try
             {
                 // This method draws a string inside image and save it on hard drive.
-                System.Drawing.Image image = Image.FromFile(strSourceImagePath);
+                image = Image.FromFile(strSourceImagePath);
                 // Drawing through this Graphics changes the loaded bitmap in memory. The source
                 // file on disk stays unchanged.
-                System.Drawing.Graphics graphicsObj = System.Drawing.Graphics.FromImage(image);
+                graphicsObj = System.Drawing.Graphics.FromImage(image);
 
                 // Draw image date taken if boolDrawImageDate = TRUE
                 if (boolDrawImageDate == true)
@@ -199,6 +214,14 @@ namespace FenvaTor
             {
                 // you can handle your exception here.
                 throw exception;
+            }
+            finally
+            {
+                // Both are released on every way out, so the source file is not held open.
+                if (graphicsObj != null)
+                    graphicsObj.Dispose();
+                if (image != null)
+                    image.Dispose();
             }
             return true;
 

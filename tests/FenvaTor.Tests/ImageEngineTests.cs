@@ -35,6 +35,13 @@ namespace FenvaTor.Tests
         {
             Assert.Equal(new DateTime(2004, 5, 17, 10, 22, 31), DateTime.Parse(engine.GetDatePictureTaken(Image.FromFile(Data("dated.jpg")))));
             Assert.Equal("", engine.GetDatePictureTaken(Image.FromFile(Data("plain.png"))));
+
+            // The blank date of a camera without a clock is no date.
+            Image blank = Image.FromFile(Data("dated.jpg"));
+            PropertyItem date = blank.GetPropertyItem(0x9003);
+            date.Value = System.Text.Encoding.ASCII.GetBytes("    :  :     :  :  \0");
+            blank.SetPropertyItem(date);
+            Assert.Equal("", engine.GetDatePictureTaken(blank));
         }
 
         [Fact]
