@@ -277,7 +277,7 @@ namespace FenvaTor {
                 // Height is fixed at 230 in this branch.
                 nNewSize = 230;
                 oPictureBox.Height = nNewSize;
-                dNewSize = nNewSize * dOriginalResolution;
+                dNewSize = nNewSize / dOriginalResolution;
                 oPictureBox.Width = (System.Int32) dNewSize;
             }
             oPictureBox.Refresh();
@@ -322,7 +322,7 @@ namespace FenvaTor {
             nX = oImage.Width - nX;
             float nY = 48;
             nY = oImage.Height - nY;
-            oGraphics.DrawString(strDatePictureTaken, fnt, new SolidBrush(Color.Blue), nX,nY);
+            oGraphics.DrawString(strDatePictureTaken, fnt, Brushes.Blue, nX,nY);
             if (this.pictureBox2.Image != null) {
                 this.pictureBox2.Image.Dispose();
             }
@@ -330,6 +330,9 @@ namespace FenvaTor {
             // keeps its file locked while the image lives.
             oImage.Save("../../out.jpg", ImageFormat.Jpeg);            
             this.SaveJPGWithCompressionSetting(oImage, "../../outA100.jpg", 100);
+            oGraphics.Dispose();
+            oImage.Dispose();
+            fnt.Dispose();
             this.pictureBox2.Image = Image.FromFile("../../outA100.jpg");
             this.pictureBox2.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
             this.SizeImage(this.pictureBox2);
@@ -367,8 +370,8 @@ namespace FenvaTor {
         }
 
         /// <summary>
-        /// Returns "" when no property has Id 36867. If several match, the last one wins. The
-        /// result text follows the current culture.
+        /// Returns "" when no property has Id 36867 or it holds no date. If several match, the
+        /// last one wins. The result text follows the current culture.
         /// </summary>
         private String GetDatePictureTaken(Image oImage) {
             String strDatePictureTaken = "";
@@ -378,16 +381,25 @@ namespace FenvaTor {
                     strDatePictureTaken = asciiEncoding.GetString(mPropertyItem.Value);
                     // NUL bytes are stripped first so the length checks below count only text.
                     strDatePictureTaken = strDatePictureTaken.Replace("\0", "");
-                    // Needs at least 10 characters, or Substring throws. Example: "2004:05:17
-                    // 10:22:31" becomes "2004/05/17 10:22:31" so that DateTime.Parse accepts the
-                    // date part.
+                    // A date too short to hold its day part counts as not found.
+                    if (strDatePictureTaken.Length < 10) {
+                        strDatePictureTaken = "";
+                        continue;
+                    }
+                    // Example: "2004:05:17 10:22:31" becomes "2004/05/17 10:22:31" so that the
+                    // date part can be parsed.
                     String strDate = strDatePictureTaken.Substring(0, 10);
                     strDate = strDate.Replace(":", "/");
                     String strTime = strDatePictureTaken.Substring(10, strDatePictureTaken.Length - 10);
                     strDatePictureTaken = strDate + strTime;
                     this.textBox2.Text = strDatePictureTaken;
-                    // Throws FormatException if the rebuilt text is not a parseable date.
-                    DateTime myDate = DateTime.Parse(strDatePictureTaken);
+                    // A text that is no date, such as the blank one of a camera without a clock,
+                    // counts as not found.
+                    DateTime myDate;
+                    if (!DateTime.TryParse(strDatePictureTaken, out myDate)) {
+                        strDatePictureTaken = "";
+                        continue;
+                    }
                     strDatePictureTaken = myDate.ToString();
                 }
             }
@@ -415,6 +427,7 @@ namespace FenvaTor {
                 textBox2.AppendText("value: " + asciiEncoding.GetString(myPropertyItem.Value));
                 i++;
             }
+            oImage.Dispose();
         }
 
         private void btnFnRanderIMG_Click(object sender, System.EventArgs e) {
@@ -434,6 +447,9 @@ namespace FenvaTor {
             Brush myBrush = new SolidBrush(Color.Blue);
             g.FillEllipse(myBrush, 10, 10,100 , 100);
             g.DrawEllipse(pn, 10, 10, 500, 500);
+            g.Dispose();
+            pn.Dispose();
+            myBrush.Dispose();
 
             this.pictureBox1.Refresh();
         }
@@ -463,6 +479,8 @@ namespace FenvaTor {
             // The rotation affects only the second DrawImage, not the first.
             oGraphics.RotateTransform(8, System.Drawing.Drawing2D.MatrixOrder.Append);
             oGraphics.DrawImage(oImage, new Rectangle(0, 0, nWidth, nHeight), 0, 0, nWidth, nHeight, GraphicsUnit.Pixel, oImageAttributes);
+            oGraphics.Dispose();
+            oImageAttributes.Dispose();
             this.pictureBox1.Refresh();
 
         }
@@ -490,6 +508,8 @@ namespace FenvaTor {
             oGraphics.DrawImage(oImage, 10, 10, nWidth, nHeight); 
             // The recoloured copy is drawn at x = 150, beside the plain copy drawn at (10,10).
             oGraphics.DrawImage(oImage, new Rectangle(150, 10, nWidth, nHeight), 0, 0, nWidth, nHeight, GraphicsUnit.Pixel, oImageAttributes);
+            oGraphics.Dispose();
+            oImageAttributes.Dispose();
             this.pictureBox1.Refresh();
 
 
@@ -505,6 +525,7 @@ namespace FenvaTor {
             Point[] destPara =  {new Point(10,10), new Point(100,10), new Point(10,200)};
             Graphics oGraphics = Graphics.FromImage(this.pictureBox1.Image);
             oGraphics.DrawImage(oImage, destPara); 
+            oGraphics.Dispose();
             // This runs after drawing, so the drawn copy is flipped too. Rotate180FlipX equals a
             // vertical flip.
             oImage.RotateFlip(System.Drawing.RotateFlipType.Rotate180FlipX);
@@ -535,6 +556,9 @@ namespace FenvaTor {
             oImageAttributes.SetColorMatrix(cmxPictureColoring, System.Drawing.Imaging.ColorMatrixFlag.Default, System.Drawing.Imaging.ColorAdjustType.Bitmap);
 
             oGraphics.DrawImage(oImage, new Rectangle(0 , 0, nWidth, nHeight), 0, 0, nWidth, nHeight, GraphicsUnit.Pixel, oImageAttributes);
+            oGraphics.Dispose();
+            pn.Dispose();
+            oImageAttributes.Dispose();
             this.pictureBox1.Refresh();
         }
 
@@ -545,7 +569,9 @@ namespace FenvaTor {
             int nHeight = oImage.Height;
             // Scales the 1000x1000 source area starting at (300,300) down to 50x50. It draws
             // straight to the control surface, so the next repaint of pictureBox2 erases it.
-            this.pictureBox2.CreateGraphics().DrawImage(oImage, new Rectangle(10, 10, 50, 50), 300, 300, 1000, 1000, GraphicsUnit.Pixel);
+            using (Graphics oBoxGraphics = this.pictureBox2.CreateGraphics())
+                oBoxGraphics.DrawImage(oImage, new Rectangle(10, 10, 50, 50), 300, 300, 1000, 1000, GraphicsUnit.Pixel);
+            oGraphics.Dispose();
         }
 
 	}

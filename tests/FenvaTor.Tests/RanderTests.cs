@@ -79,7 +79,7 @@ namespace FenvaTor.Tests
             Assert.Equal(new Size(1200, 1600), Box("pictureBox1").Image.Size);
 
             Click("SizeMe");
-            Assert.Equal(new Size(306, 230), Box("pictureBox1").Size);
+            Assert.Equal(new Size(172, 230), Box("pictureBox1").Size);
         }
 
         [Fact]
