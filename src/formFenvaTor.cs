@@ -1390,6 +1390,8 @@ namespace FenvaTor
 				
 				// Thumbnails are added to the image list in the same order as the items, so iCnt
 				// serves as each item's image index.
+				if (listGraphicsThumbnails.LargeImageList != null)
+					listGraphicsThumbnails.LargeImageList.Dispose();
 				listGraphicsThumbnails.LargeImageList = oImageList;
 			}
 
@@ -1407,8 +1409,9 @@ namespace FenvaTor
 						// Show images
 					else if (tabGalaxyView.SelectedIndex == 1) 
 					{
-						// Every file is fully loaded to build its 80 by 80 thumbnail.
-						oImageList.Images.Add(System.Drawing.Image.FromFile(strFileName));
+						// Every file is fully loaded to build its 80 by 80 thumbnail, and released.
+						using (System.Drawing.Image imgFull = System.Drawing.Image.FromFile(strFileName))
+							oImageList.Images.Add(new Bitmap(imgFull, oImageList.ImageSize));
 					
 						listGraphicsThumbnails.Items.Add(new ListViewItem(strFileName, iCnt));
 						iCnt++;
@@ -1420,6 +1423,10 @@ namespace FenvaTor
 			if (listFileProperty.Items.Count > 0) 
 			{
 				listFileProperty.Focus();
+				// A refilled list that already had focus gets no focused item, so the first one
+				// is focused for the preview.
+				if (listFileProperty.FocusedItem == null)
+					listFileProperty.Items[0].Focused = true;
 				// The handler is called directly with null arguments; it does not use its
 				// arguments.
 				listFileProperty_SelectedIndexChanged(null, null);
@@ -1453,8 +1460,14 @@ namespace FenvaTor
 		#region Event Handle
 		private void listGraphicsThumbnails_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
+			System.Drawing.Image imgPrevious = g_imgCurrent;
 			g_imgCurrent = System.Drawing.Image.FromFile(listGraphicsThumbnails.FocusedItem.Text);
+			// The previous picture and its preview copy are released once the next one loads.
+			if (imgPrevious != null)
+				imgPrevious.Dispose();
 			g_DatePictureTaken_CurrentImage = g_oImageEngine.GetDatePictureTaken(g_imgCurrent);
+			if (pictureGraphicsViewer.Image != null)
+				pictureGraphicsViewer.Image.Dispose();
 			// libgdiplus draws a 24-bit picture at its own size as nothing on X11, so the viewer
 			// shows a 32-bit copy.
 			pictureGraphicsViewer.Image = new Bitmap(g_imgCurrent);
@@ -1466,6 +1479,8 @@ namespace FenvaTor
 		private void chkStretchImage_CheckedChanged(object sender, System.EventArgs e)
 		{
 			SetPosAndSize_pictureGraphicsViewer();
+			// Mono raises no Resize when the viewer is undocked, so the label font is set here.
+			ReSize_labelPictureText();
 			Set_labelDragMePosition();
 		}
 
@@ -1474,7 +1489,11 @@ namespace FenvaTor
 			// An empty list leaves the current image and preview unchanged.
 			if (listFileProperty.Items.Count < 1)
 				return;
+			System.Drawing.Image imgPrevious = g_imgCurrent;
 			g_imgCurrent = System.Drawing.Image.FromFile(listFileProperty.FocusedItem.Text);
+			// The previous picture and its preview copy are released once the next one loads.
+			if (imgPrevious != null)
+				imgPrevious.Dispose();
 			g_DatePictureTaken_CurrentImage = g_oImageEngine.GetDatePictureTaken(g_imgCurrent);
 
 			// Show date from combobox dropown formate
@@ -1485,6 +1504,8 @@ namespace FenvaTor
 				System.DateTime dtDatePictureTaken = DateTime.Parse(g_DatePictureTaken_CurrentImage);
 				g_DatePictureTaken_CurrentImage = dtDatePictureTaken.ToString(comboBoxDateTimeFormate.Text);
 			}
+			if (pictureGraphicsViewer.Image != null)
+				pictureGraphicsViewer.Image.Dispose();
 			// libgdiplus draws a 24-bit picture at its own size as nothing on X11, so the viewer
 			// shows a 32-bit copy.
 			pictureGraphicsViewer.Image = new Bitmap(g_imgCurrent);
@@ -1788,8 +1809,6 @@ private void ReSize_labelPictureText()
 			}
 			
 			WriteLog("*** Batch start ***");
-			
-			WriteLog("*** Batch end ***");
 
 
 			Graphics g = pictureGraphicsViewer.CreateGraphics();
@@ -1799,6 +1818,7 @@ private void ReSize_labelPictureText()
 				labelDragMe.Font.Size * (g.DpiX / 72), 
 				labelDragMe.Font.Style, 
 				this.oGU);
+			g.Dispose();
 			oImageEngine.m_DateTimeFormat = comboBoxDateTimeFormate.Text;
 			Brush oTextBrush = new SolidBrush(labelDragMe.ForeColor);
 			Point ptTextMargin = new Point((int)numericUpDownAIX.Value, (int)numericUpDownAIY.Value);
@@ -1824,6 +1844,8 @@ private void ReSize_labelPictureText()
 				// Set progress min and max value
 				m_Progress_iMinVal = 0;
 				m_Progress_iMaxVal = listFileProperty.Items.Count;
+				// Refer dialog box in thread
+				CThreadProc.oformFenvaTor = this;
 				// Create th thread and show progress dlg...
 				if (thrdAIProgress == null)
 				{
@@ -1832,8 +1854,6 @@ private void ReSize_labelPictureText()
 					thrdAIProgress = new Thread(new ThreadStart(CThreadProc.ThreadProc));
 					thrdAIProgress.Start();
 				}
-				// Refer dialog box in thread
-				CThreadProc.oformFenvaTor = this;
 				// The form is shown again after the loop and once more after the completion
 				// message.
 				this.Visible = false;
@@ -1876,12 +1896,24 @@ private void ReSize_labelPictureText()
 					enmTextPos, ptTextMargin,
 					labelDragMe.Location);
 			}
+			oTextFont.Dispose();
+			oTextBrush.Dispose();
 
+			WriteLog("*** Batch end ***");
 			System.Windows.Forms.MessageBox.Show("Batch processing is done.", "AI");
 			this.Visible = true;
 			}
 			catch (System.Exception ex) 
 			{
+				// A file that fails ends the batch: the progress dialog closes as after the
+				// loop, and the form is shown again.
+				if (thrdAIProgress != null)
+				{
+					m_bCancel = true;
+					thrdAIProgress.Join();
+					thrdAIProgress = null;
+				}
+				this.Visible = true;
 				System.Windows.Forms.MessageBox.Show(ex.Message);
 			}
 		}
@@ -1916,9 +1948,11 @@ private void ReSize_labelPictureText()
 		}
 		private void btnFont_Click(object sender, System.EventArgs e)
 		{
-			// The dialog starts from the label's current font. Its result is applied even when the
+			// The dialog starts from the label's current font, unless stretched, where the label
+			// shows a scaled copy of the dialog's own font. Its result is applied even when the
 			// dialog is cancelled, which leaves the font unchanged in that case.
-			fontDialogAI.Font = labelDragMe.Font;
+			if (!chkStretchImage.Checked)
+				fontDialogAI.Font = labelDragMe.Font;
 			fontDialogAI.ShowDialog(this);
 			labelDragMe.Font = fontDialogAI.Font;
 			Set_labelPictureText();

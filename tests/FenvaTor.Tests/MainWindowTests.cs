@@ -134,10 +134,18 @@ namespace FenvaTor.Tests
             float size = window.Get<FontDialog>("fontDialogAI").Font.Size * Viewer.Height / 240f;
             Assert.Equal(Math.Max(size, 0.2f), Caption.Font.Size, 2);
             Assert.True(Caption.Font.Bold);
+            // The font dialog, closed as it opened, leaves the stretched caption as it was.
+            window.Get<TabControl>("tabControl1").SelectedIndex = 2;
+            Ui.Answering(() => window.Get<Button>("btnFont").PerformClick());
+            Assert.Equal(Math.Max(size, 0.2f), Caption.Font.Size, 2);
 
             Ui.Call(Caption, "OnClick", EventArgs.Empty);
             Assert.StartsWith("Drag text could be performed in fullscreen only!", window.Get<StatusBar>("statusGalaxy").Text);
             Assert.False(window.Get<bool>("g_labelMouseDown"));
+
+            // Unstretched, as Run does before it stamps, the caption takes the chosen font again.
+            window.Get<CheckBox>("chkStretchImage").Checked = false;
+            Assert.Equal(window.Get<FontDialog>("fontDialogAI").Font, Caption.Font);
         }
     }
 }

@@ -61,6 +61,20 @@ namespace FenvaTor.Tests
         }
 
         [Fact]
+        public void AFileThatFailsEndsTheBatchWithTheProgressDialogClosedAndTheWindowBack()
+        {
+            window.Get<TextBox>("textDestPath").Text = output;
+            window.Get<CheckBox>("checkAllFiles").Checked = true;
+            // A folder where dated.jpg is to be written makes that file fail.
+            Directory.CreateDirectory(Path.Combine(output, "dated.jpg"));
+
+            Assert.Single(Run(window.Form));
+            Assert.Empty(Application.OpenForms.OfType<frmProgressBar>());
+            Assert.Null(window.Get<Thread>("thrdAIProgress"));
+            Assert.True(window.Form.Visible);
+        }
+
+        [Fact]
         public void PlaceholderDestinationIsAnAITempFolderInTheSource()
         {
             Run(window.Form);
