@@ -79,8 +79,8 @@ namespace FenvaTor
                         continue;
                     }
                     // The first 10 characters are the date, written as colon-separated yyyy:MM:dd.
-                    // Swapping its colons for slashes lets DateTime.Parse read it, while the time
-                    // part keeps its colons.
+                    // Swapping its colons for slashes lets DateTime.TryParse read it, while the
+                    // time part keeps its colons.
                     string strDay = strDateTaken.Substring(0, 10);
                     strDay = strDay.Replace(":", "/");
                     string strTime = strDateTaken.Substring(10);
