@@ -1308,7 +1308,7 @@ namespace FenvaTor
 			this.RightToLeft = ((System.Windows.Forms.RightToLeft)(resources.GetObject("$this.RightToLeft")));
 			this.StartPosition = ((System.Windows.Forms.FormStartPosition)(resources.GetObject("$this.StartPosition")));
 			this.Text = resources.GetString("$this.Text");
-			this.Load += new System.EventHandler(this.Form1_Load);
+			this.Load += new System.EventHandler(this.formFenvaTor_Load);
 			this.tabGalaxyView.ResumeLayout(false);
 			this.tabAttributes.ResumeLayout(false);
 			this.tabGraphics.ResumeLayout(false);
@@ -1329,7 +1329,7 @@ namespace FenvaTor
 
 		#endregion
 
-		private void Form1_Load(object sender, System.EventArgs e)
+		private void formFenvaTor_Load(object sender, System.EventArgs e)
 		{
 			Set_textBoxHelp();
 		}

@@ -61,7 +61,7 @@ namespace FenvaTor {
             this.buttonCancel.Size = new System.Drawing.Size(56, 24);
             this.buttonCancel.TabIndex = 19;
             this.buttonCancel.Text = "Cancel";
-            this.buttonCancel.Click += new System.EventHandler(this.button2_Click);
+            this.buttonCancel.Click += new System.EventHandler(this.buttonCancel_Click);
             // 
             // labelProgressBarAI
             // 
@@ -115,7 +115,7 @@ namespace FenvaTor {
         /// Only sets the owner's flag; the owner stops between files, and the next tick closes
         /// this dialog.
         /// </summary>
-        private void button2_Click(object sender, System.EventArgs e) {
+        private void buttonCancel_Click(object sender, System.EventArgs e) {
             this.oformFenvaTor.m_bCancel = true;
         }
 

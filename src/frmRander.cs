@@ -79,7 +79,7 @@ namespace FenvaTor {
             this.RotateMe.Name = "RotateMe";
             this.RotateMe.TabIndex = 1;
             this.RotateMe.Text = "RotateMe";
-            this.RotateMe.Click += new System.EventHandler(this.button1_Click);
+            this.RotateMe.Click += new System.EventHandler(this.RotateMe_Click);
             // 
             // SizeMe
             // 
@@ -87,7 +87,7 @@ namespace FenvaTor {
             this.SizeMe.Name = "SizeMe";
             this.SizeMe.TabIndex = 2;
             this.SizeMe.Text = "Size Me";
-            this.SizeMe.Click += new System.EventHandler(this.button2_Click);
+            this.SizeMe.Click += new System.EventHandler(this.SizeMe_Click);
             // 
             // btnDraw
             // 
@@ -95,7 +95,7 @@ namespace FenvaTor {
             this.btnDraw.Name = "btnDraw";
             this.btnDraw.TabIndex = 3;
             this.btnDraw.Text = "Draw";
-            this.btnDraw.Click += new System.EventHandler(this.button1_Click_1);
+            this.btnDraw.Click += new System.EventHandler(this.btnDraw_Click);
             // 
             // btnFnRanderIMG
             // 
@@ -225,13 +225,13 @@ namespace FenvaTor {
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
             this.Name = "frmRander";
             this.Text = "Rander ...";
-            this.Load += new System.EventHandler(this.Form1_Load);
+            this.Load += new System.EventHandler(this.frmRander_Load);
             this.ResumeLayout(false);
 
         }
 		#endregion
 
-        private void Form1_Load(object sender, System.EventArgs e) {
+        private void frmRander_Load(object sender, System.EventArgs e) {
             // The relative path resolves against the working directory, two levels up.
             this.pictureBox1.Image = Image.FromFile("../../IMG_0022.JPG");
             this.pictureBox1.SizeMode = PictureBoxSizeMode.StretchImage;
@@ -283,18 +283,18 @@ namespace FenvaTor {
             oPictureBox.Refresh();
         }
 
-        private void button2_Click(object sender, System.EventArgs e) {
+        private void SizeMe_Click(object sender, System.EventArgs e) {
             this.SizeImage(this.pictureBox1);
         }
 
-        private void button1_Click(object sender, System.EventArgs e) {
+        private void RotateMe_Click(object sender, System.EventArgs e) {
             this.RotateImage();
         }
 
         private void PaintImage() {
         }
 
-        private void button1_Click_1(object sender, System.EventArgs e) {
+        private void btnDraw_Click(object sender, System.EventArgs e) {
         }
 
         protected override void OnPaint(PaintEventArgs e)
