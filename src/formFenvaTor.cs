@@ -1353,7 +1353,7 @@ namespace FenvaTor
 		private void SetDirtyFlag() 
 		{
 			// Show file list
-			if (tabGalaxyView.SelectedIndex == 0) 
+			if (tabGalaxyView.SelectedIndex == CONST_TAB_FILE) 
 			{
 				g_btabFileListIsDirty = false;
 				g_btabImageIsDirty = true;
@@ -1375,7 +1375,7 @@ namespace FenvaTor
 			oImageList.ImageSize = new Size(80,80); 
 
 			// Show file
-			if (tabGalaxyView.SelectedIndex == 0) 
+			if (tabGalaxyView.SelectedIndex == CONST_TAB_FILE) 
 			{
 				listFileProperty.Items.Clear();
 				listFileProperty.Columns.Clear();
@@ -1383,7 +1383,7 @@ namespace FenvaTor
 				listFileProperty.Columns.Add("FileName",-2, HorizontalAlignment.Left);
 			}
 				// Show images
-			else if (tabGalaxyView.SelectedIndex == 1) 
+			else if (tabGalaxyView.SelectedIndex == CONST_TAB_IMAGE) 
 			{
 				listGraphicsThumbnails.Items.Clear();
 				listGraphicsThumbnails.View = View.LargeIcon;
@@ -1402,12 +1402,12 @@ namespace FenvaTor
 				if (ValidateImage(strFileName)) 
 				{
 					// Show file
-					if (tabGalaxyView.SelectedIndex == 0) 
+					if (tabGalaxyView.SelectedIndex == CONST_TAB_FILE) 
 					{
 						listFileProperty.Items.Add(new ListViewItem(strFileName, 0));
 					}
 						// Show images
-					else if (tabGalaxyView.SelectedIndex == 1) 
+					else if (tabGalaxyView.SelectedIndex == CONST_TAB_IMAGE) 
 					{
 						// Every file is fully loaded to build its 80 by 80 thumbnail, and released.
 						using (System.Drawing.Image imgFull = System.Drawing.Image.FromFile(strFileName))
@@ -1517,7 +1517,7 @@ namespace FenvaTor
 		private void tabGalaxyView_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
 			// Show file list
-			if (tabGalaxyView.SelectedIndex == 0) 
+			if (tabGalaxyView.SelectedIndex == CONST_TAB_FILE) 
 			{
 				if (g_btabFileListIsDirty) 
 				{
@@ -1526,7 +1526,7 @@ namespace FenvaTor
 				}
 			}
 				// Show images
-			else if (tabGalaxyView.SelectedIndex == 1) 
+			else if (tabGalaxyView.SelectedIndex == CONST_TAB_IMAGE) 
 			{
 				if (g_btabImageIsDirty) 
 				{
