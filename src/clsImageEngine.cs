@@ -246,10 +246,10 @@ namespace FenvaTor
                          );
         }
 
-        private bool IsJpeg(String strInmageName)
+        private bool IsJpeg(String strImageName)
         {
             // Compares the last four characters of the name, lowercased.
-            string sImageExt = strInmageName.Substring(strInmageName.Length - 4, 4);
+            string sImageExt = strImageName.Substring(strImageName.Length - 4, 4);
             sImageExt = sImageExt.ToLower();
             if ((sImageExt == ".jpg") || (sImageExt == "jpeg"))
                 return true;

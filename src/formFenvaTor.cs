@@ -23,7 +23,7 @@ namespace FenvaTor
 		private bool g_btabFileListIsDirty = true;
 		private bool g_btabImageIsDirty = true;
 		private clsImageEngine g_oImageEngine = new clsImageEngine();
-		private bool g_labelMouseDown = false;
+		private bool g_labelDragging = false;
 		private float g_fRatioWidth = 0;
 		private float g_fRatioHeight = 0;
 		GraphicsUnit oGU = GraphicsUnit.Pixel;
@@ -1433,14 +1433,14 @@ namespace FenvaTor
 			}
 		}
 
-		private bool ValidateImage(string strInmageName) 
+		private bool ValidateImage(string strImageName) 
 		{
 			string strFileExtension;
 
 			// Takes the last four characters as the extension, so four-letter extensions like
 			// "jpeg", "tiff" and "exif" are matched without their dot. A name shorter than four
 			// characters makes Substring throw.
-			strFileExtension = strInmageName.Substring(strInmageName.Length - 4, 4);
+			strFileExtension = strImageName.Substring(strImageName.Length - 4, 4);
 			strFileExtension = strFileExtension.ToLower();
 			if (strFileExtension == ".jpg" ||
 				strFileExtension == ".bmp" ||
@@ -1653,21 +1653,21 @@ private void ReSize_labelPictureText()
 				return;
 			}
 
-			if (g_labelMouseDown) 
+			if (g_labelDragging) 
 			{
-				g_labelMouseDown = false;
+				g_labelDragging = false;
 				g_TextLocation.X = labelDragMe.Left;
 				g_TextLocation.Y = labelDragMe.Top;
 			}
 			else 
 			{
-				g_labelMouseDown = true;
+				g_labelDragging = true;
 			}
 		}
 
 		private void labelDragMe_MouseMove(object sender, System.Windows.Forms.MouseEventArgs e)
 		{
-			if (g_labelMouseDown) 
+			if (g_labelDragging) 
 			{
 				// The mouse coordinates are relative to the label, so the label's own Left and Top
 				// are added to get a point in viewer coordinates.
@@ -1681,7 +1681,7 @@ private void ReSize_labelPictureText()
 
 		private void pictureGraphicsViewer_MouseMove(object sender, System.Windows.Forms.MouseEventArgs e)
 		{
-			if (g_labelMouseDown) 
+			if (g_labelDragging) 
 			{
 				// Here the coordinates are already relative to the viewer, so they are used as
 				// they are.

@@ -141,7 +141,7 @@ namespace FenvaTor.Tests
 
             Ui.Call(Caption, "OnClick", EventArgs.Empty);
             Assert.StartsWith("Drag text could be performed in fullscreen only!", window.Get<StatusBar>("statusGalaxy").Text);
-            Assert.False(window.Get<bool>("g_labelMouseDown"));
+            Assert.False(window.Get<bool>("g_labelDragging"));
 
             // Unstretched, as Run does before it stamps, the caption takes the chosen font again.
             window.Get<CheckBox>("chkStretchImage").Checked = false;
