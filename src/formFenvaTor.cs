@@ -1617,7 +1617,7 @@ private void ReSize_labelPictureText()
 				// When stretched, the font is scaled by the height ratio so the preview text keeps
 				// its size relative to the image. For example, 40 pt at a ratio of 0.5 gives 20
 				// pt.
-				float fFontSize = (float)fontDialogAI.Font.Size * g_fRatioHeight;
+				float fFontSize = fontDialogAI.Font.Size * g_fRatioHeight;
 				// The scaled size is clamped to the range 0.2 through float.MaxValue before a Font
 				// is built from it.
 				if (fFontSize > float.MaxValue)
@@ -1938,7 +1938,6 @@ private void ReSize_labelPictureText()
 				strDestDatetimeString = dt.ToString("MM/dd/yyyy hh:mm:ss tt");
 				strDestDatetimeString = dt.ToString("ddd, MMM MM/dd/yy hh tt");
 
-				strDestDatetimeString = strDestDatetimeString;
 				new frmRander().Show();
 			}
 			else if (e.Button.Text == "Run") 
